@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// Plays the engine; com is set as in the Inspector.
+// com is set as in the Inspector.
 var centre = new GameObject().AddComponent<CentreOfMass>();
 var rigidbody = centre.gameObject.AddComponent<Rigidbody>();
 centre.com = new Vector3(0, -0.5f, 0.25f);

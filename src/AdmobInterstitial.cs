@@ -21,6 +21,7 @@ public class AdmobInterstitial : MonoBehaviour
     public virtual void Awake()
     {
         s_Controller = this;
+        jo?.Dispose();
         // Update polls this object every frame, so it must be created here before the first
         // Update.
         jo = new AndroidJavaObject("com.example.googleplayplugin.playads");

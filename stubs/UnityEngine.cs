@@ -1,4 +1,4 @@
-// Stand-in for Unity and its Android ad plugin, with only the members called.
+// Stand-in for Unity and its Android ad plugin.
 namespace UnityEngine;
 
 public record struct Vector3(float x, float y, float z);
@@ -31,6 +31,7 @@ public class AndroidJavaObject
     private string unitId;
 
     public AndroidJavaObject(string className) { }
+    public void Dispose() { }
 
     public void Call(string methodName, params object[] args)
     {
