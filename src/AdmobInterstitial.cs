@@ -25,17 +25,17 @@ public class AdmobInterstitial : MonoBehaviour
         // Update polls this object every frame, so it must be created here before the first
         // Update.
         jo = new AndroidJavaObject("com.example.googleplayplugin.playads");
-        jo.Call("playintads", new object[] { InterUnit_Id }); // Call With Parameter
+        jo.Call("playintads", InterUnit_Id); // Call With Parameter
     }
 
     public virtual void Update()
     {
-        if (jo.Call<bool>("isInterstitialLoaded", new object[0]) && bol_) // Call With Return
+        if (jo.Call<bool>("isInterstitialLoaded") && bol_) // Call With Return
         {
             // Cleared before the display call, so the advert is shown at most once per component,
             // even though the plugin keeps reporting loaded.
             bol_ = false;
-            jo.Call("displayInterstitial", new object[0]); // Call No Return No parameter
+            jo.Call("displayInterstitial"); // Call No Return No parameter
         }
     }
 }
