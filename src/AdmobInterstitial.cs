@@ -8,7 +8,7 @@ public class AdmobInterstitial : MonoBehaviour
     private static AdmobInterstitial s_Controller;
 
     [NonSerialized]
-    private static AndroidJavaObject jo;
+    private static AndroidJavaObject plugin;
 
     [NonSerialized]
     public static string InterUnit_Id = "ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX";
@@ -21,21 +21,21 @@ public class AdmobInterstitial : MonoBehaviour
     public virtual void Awake()
     {
         s_Controller = this;
-        jo?.Dispose();
+        plugin?.Dispose();
         // Update polls this object every frame, so it must be created here before the first
         // Update.
-        jo = new AndroidJavaObject("com.example.googleplayplugin.playads");
-        jo.Call("playintads", InterUnit_Id); // Call With Parameter
+        plugin = new AndroidJavaObject("com.example.googleplayplugin.playads");
+        plugin.Call("playintads", InterUnit_Id); // Call With Parameter
     }
 
     public virtual void Update()
     {
-        if (jo.Call<bool>("isInterstitialLoaded") && bol_) // Call With Return
+        if (plugin.Call<bool>("isInterstitialLoaded") && bol_) // Call With Return
         {
             // Cleared before the display call, so the advert is shown at most once per component,
             // even though the plugin keeps reporting loaded.
             bol_ = false;
-            jo.Call("displayInterstitial"); // Call No Return No parameter
+            plugin.Call("displayInterstitial"); // Call No Return No parameter
         }
     }
 }
